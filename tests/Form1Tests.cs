@@ -267,7 +267,6 @@ namespace GenerateServerConfig.Tests
         {
             Get<TextBox>("txtHostName").Text = "Test Host";
             Get<TextBox>("txtRconPassword").Text = "secret";
-            Get<RadioButton>("rdoDuel").Checked = true;
             Get<RadioButton>(mode).Checked = true;
             Get<NumericUpDown>("nudSkill").Value = 2;
             Get<NumericUpDown>("nudLives").Value = 5;
