@@ -83,7 +83,6 @@ namespace GenerateServerConfig
 
         private const string cSurvivalInvSet =
             "//Survival / invasion generic set\r\n" +
-            "                    survival true\r\n" +
             "                    sv_disallowbots true\r\n" +
             "                    \r\n" +
             "                    sv_noduellimitvote true                         \r\n" +
@@ -416,6 +415,7 @@ namespace GenerateServerConfig
 	        sb.AppendLine(cSurvivalInvSet);
 
             sb.AppendLine("//Survival config");
+            sb.AppendLine("survival true");
 	        sb.AppendLine($"skill {skill}");
 	        sb.AppendLine($"sv_maxlives {lives}");
 

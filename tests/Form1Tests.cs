@@ -259,8 +259,8 @@ namespace GenerateServerConfig.Tests
         }
 
         [Theory]
-        [InlineData("rdoSurvival", "survival true", "//Survival config", "skill 2", "sv_maxlives 5")]
-        [InlineData("rdoInvasion", "//Invasion config", "invasion true", "skill 2", "sv_maxlives 5", "survival true")]
+        [InlineData("rdoSurvival", "//Survival config", "survival true", "skill 2", "sv_maxlives 5")]
+        [InlineData("rdoInvasion", "//Invasion config", "invasion true", "skill 2", "sv_maxlives 5")]
         [InlineData("rdoDM", "// DM config", "deathmatch true", "skill 4")]
         [InlineData("rdoCTF", "// CTF config", "ctf true", "skill 4")]
         public void SaveAsWritesTheChosenModesBlock(string mode, params string[] block)
@@ -271,7 +271,12 @@ namespace GenerateServerConfig.Tests
             Get<NumericUpDown>("nudSkill").Value = 2;
             Get<NumericUpDown>("nudLives").Value = 5;
 
-            AssertLinesInOrder(SaveAs(), block);
+            var config = SaveAs();
+            AssertLinesInOrder(config, block);
+
+            // Only the chosen mode is switched on: a later mode line would override it.
+            var modeLines = new[] { "survival true", "invasion true", "deathmatch true", "duel true", "ctf true" };
+            Assert.Single(config.Replace("\r", "").Split('\n').Select(l => l.Trim()), modeLines.Contains);
         }
 
         [Theory]
