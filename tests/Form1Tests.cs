@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -113,12 +114,17 @@ namespace GenerateServerConfig.Tests
             return File.ReadAllText(fileName);
         }
 
+        private static List<string> TrimmedLines(string text)
+        {
+            return text.Replace("\r", "").Split('\n').Select(l => l.Trim()).ToList();
+        }
+
         /// <summary>
         /// Each expected line stands in the text, trimmed, after the one before it.
         /// </summary>
         private static void AssertLinesInOrder(string text, params string[] expected)
         {
-            var lines = text.Replace("\r", "").Split('\n').Select(l => l.Trim()).ToList();
+            var lines = TrimmedLines(text);
             var at = 0;
 
             foreach (var line in expected)
@@ -276,7 +282,7 @@ namespace GenerateServerConfig.Tests
 
             // Only the chosen mode is switched on: a later mode line would override it.
             var modeLines = new[] { "survival true", "invasion true", "deathmatch true", "duel true", "ctf true" };
-            Assert.Single(config.Replace("\r", "").Split('\n').Select(l => l.Trim()), modeLines.Contains);
+            Assert.Single(TrimmedLines(config), modeLines.Contains);
         }
 
         [Theory]
