@@ -477,7 +477,7 @@ namespace GenerateServerConfig
 	    /// </summary>
 	    private void UpdateGameMode()
 	    {
-	        if ((rdoDM.Checked || rdoDuel.Checked) || rdoCTF.Checked)
+	        if (rdoDM.Checked || rdoDuel.Checked || rdoCTF.Checked)
 	        {
 	            nudSkill.Value = 4;
 	        }
