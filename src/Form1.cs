@@ -443,7 +443,7 @@ namespace GenerateServerConfig
             return sb.ToString();
         }
 
-		#region Radio Buttons (btnNEWBTN)
+		#region Radio Buttons
 
 	    private void rdoSurvival_CheckedChanged(object sender, EventArgs e)
 	    {
@@ -489,7 +489,7 @@ namespace GenerateServerConfig
 
 		#endregion
 
-		#region goofy ass checkboxes (chkNEWCHK)
+		#region goofy ass checkboxes
 
 	    private void chkDuel32_CheckedChanged(object sender, EventArgs e)
 	    {
